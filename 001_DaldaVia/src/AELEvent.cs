@@ -126,13 +126,13 @@ namespace DaldaVia
                     case UserCodeValues.SERVICE_USER:
                         Res += "Service User";
                         break;
-                    case UserCodeValues.ALARM_PANEL:
+                    case UserCodeValues.ALARM_PANEL_SCHEDULE:
                         Res += "Alarm Panel Schedule";
                         break;
                     case UserCodeValues.ALARM_PANEL_SWINGER_BYPASS:
                         Res += "Alarm Panel Swinger Bypass of a Zone";
                         break;
-                    case UserCodeValues.REMOTE_USER:
+                    case UserCodeValues.REMOTE_COMMAND:
                         Res += "Remote User";  
                         break;
                     default:
@@ -206,7 +206,7 @@ namespace DaldaVia
             // them.
             switch ((TDMPEventMsgType)m_MessageType)
             {
-                case TDMPEventMsgType.ZONE_ALARM:
+                case TDMPEventMsgType.EM_ZONE_ALARM:
                     // The two-letter alarm code only adds a suffix. Any unlisted code still shows
                     // as a zone alarm, marked " (Unknown)".
                     switch (m_Type)
@@ -244,58 +244,58 @@ namespace DaldaVia
                     }
                     Res = "Zone Alarm" + AlarmType;
                     break;
-                case TDMPEventMsgType.ZONE_FORCE_ARM:
+                case TDMPEventMsgType.EM_ZONE_FORCE:
                     Res = "Zone Force Arm";
                     break;
-                case TDMPEventMsgType.ZONE_LOW_BATTERY:
+                case TDMPEventMsgType.EM_ZONE_LOW_BATTERY:
                     Res = "Low Battery";
                     break;
-                case TDMPEventMsgType.ZONE_FAILRURE:
+                case TDMPEventMsgType.EM_ZONE_FAIL:
                     Res = "Zone Failure";
                     break;
-                case TDMPEventMsgType.ZONE_MISSING:
+                case TDMPEventMsgType.EM_ZONE_MISSING:
                     Res = "Zone Missing";
                     break;
-                case TDMPEventMsgType.ZONE_VERIFIED:
+                case TDMPEventMsgType.EM_ZONE_VERIFY:
                     Res = "Zone Verify";
                     break;
-                case TDMPEventMsgType.ZONE_RESTORE:
+                case TDMPEventMsgType.EM_ZONE_RESTORE:
                     Res = "Zone Restore";
                     break;
-                case TDMPEventMsgType.ZONE_TROUBLE:
+                case TDMPEventMsgType.EM_ZONE_TROUBLE:
                     Res = "Zone Trouble";
                     break;
-                case TDMPEventMsgType.ZONE_FAULT:
+                case TDMPEventMsgType.EM_ZONE_FAULT:
                     Res = "Zone Fault";
                     break;
-                case TDMPEventMsgType.ZONE_BYPASS:
+                case TDMPEventMsgType.EM_ZONE_BYPASS:
                     Res = "Zone Bypass";
                     break;
-                case TDMPEventMsgType.ZONE_RESET:
+                case TDMPEventMsgType.EM_ZONE_RESET:
                     Res = "Zone Reset";
                     break;
-                case TDMPEventMsgType.DOOR_ACCESS:
+                case TDMPEventMsgType.EM_DOOR_ACCESS:
                     Res = "Door Access";
                     break;
-                case TDMPEventMsgType.SCHEDULE:
+                case TDMPEventMsgType.EM_SCHEDULES:
                     Res = "Schedule Change";
                     break;
-                case TDMPEventMsgType.ARMING_STATUS:
+                case TDMPEventMsgType.EM_ARMING_STATUS:
                     Res = "Arming Status";
                     break;
-                case TDMPEventMsgType.USER_CODE:
+                case TDMPEventMsgType.EM_USER_CODES:
                     Res = "User Code";
                     break;
-                case TDMPEventMsgType.HOLIDAY:
+                case TDMPEventMsgType.EM_HOLIDAYS:
                     Res = "Holiday";
                     break;
-                case TDMPEventMsgType.EQUIPMENT:
+                case TDMPEventMsgType.EM_EQUIPMENT:
                     Res = "Equipment";
                     break;
-                case TDMPEventMsgType.SERVICE_USER:
+                case TDMPEventMsgType.EM_SERVICE_MAN:
                     Res = "Service Man";
                     break;
-                case TDMPEventMsgType.SYSTEM_MESSAGE:
+                case TDMPEventMsgType.EM_SYSTEM_MESSAGE:
                     Res = "System Message";
                     break;
             }
@@ -313,7 +313,7 @@ namespace DaldaVia
 
                 // Only system messages numbered 0 to 99 use the short message table. Every other
                 // message type, and system numbers of 100 or more, is looked up by GetSubMessage.
-                if ((MsgType == TDMPEventMsgType.SYSTEM_MESSAGE) && (iType >= 0) && (iType < 100))
+                if ((MsgType == TDMPEventMsgType.EM_SYSTEM_MESSAGE) && (iType >= 0) && (iType < 100))
                     return m_EventData.GetSMessage(iType);
             }
             catch (Exception)
@@ -355,34 +355,34 @@ namespace DaldaVia
 
             switch (MsgType)
             {
-                case TDMPEventMsgType.ZONE_ALARM:
+                case TDMPEventMsgType.EM_ZONE_ALARM:
                     ExtraDevice = GetExtraString(m_ExtraNumber1, m_ExtraText1);
                     Res = GetZoneString() + GetAreaString(true) + "Alarm";
                     if (ExtraDevice != "")
                         Res += " - Device: " + ExtraDevice;
                     break;
-                case TDMPEventMsgType.ZONE_FORCE_ARM:
+                case TDMPEventMsgType.EM_ZONE_FORCE:
                     Res = GetZoneString() + GetAreaString(true) + "Force Armed";
                     break;
-                case TDMPEventMsgType.ZONE_LOW_BATTERY:
+                case TDMPEventMsgType.EM_ZONE_LOW_BATTERY:
                     Res = GetZoneString() + GetAreaString(true) + "Low Battery";
                     break;
-                case TDMPEventMsgType.ZONE_FAILRURE:
+                case TDMPEventMsgType.EM_ZONE_FAIL:
                     Res = GetZoneString() + GetAreaString(true) + "Failure";
                     break;
-                case TDMPEventMsgType.ZONE_MISSING:
+                case TDMPEventMsgType.EM_ZONE_MISSING:
                     Res = GetZoneString() + GetAreaString(true) + "Device Missing";
                     break;
-                case TDMPEventMsgType.ZONE_VERIFIED:
+                case TDMPEventMsgType.EM_ZONE_VERIFY:
                     Res = GetZoneString() + GetAreaString(true) + "Verify";
                     break;
-                case TDMPEventMsgType.ZONE_RESTORE:
+                case TDMPEventMsgType.EM_ZONE_RESTORE:
                     Res = GetZoneString() + GetAreaString(true) + "Restore";
                     break;
-                case TDMPEventMsgType.ZONE_TROUBLE:
+                case TDMPEventMsgType.EM_ZONE_TROUBLE:
                     Res = GetZoneString() + GetAreaString(true) + "Trouble";
                     break;
-                case TDMPEventMsgType.ZONE_FAULT:
+                case TDMPEventMsgType.EM_ZONE_FAULT:
                     // Non-empty extra text 1 turns a fault into a service event. Otherwise the
                     // line starts with the looked-up fault text.
                     if (m_ExtraText1 != "")
@@ -390,13 +390,13 @@ namespace DaldaVia
                     else
                         Res = GetTypeText(MsgType, m_Type) + " " + GetZoneString() + GetAreaString(true) + "Faulted";
                     break;
-                case TDMPEventMsgType.ZONE_BYPASS:
+                case TDMPEventMsgType.EM_ZONE_BYPASS:
                     Res = GetZoneString() + GetAreaString(true) + "Bypassed by " + GetUserString();
                     break;
-                case TDMPEventMsgType.ZONE_RESET:
+                case TDMPEventMsgType.EM_ZONE_RESET:
                     Res = GetZoneString() + GetAreaString(true) + "Reset by " + GetUserString();
                     break;
-                case TDMPEventMsgType.DOOR_ACCESS:
+                case TDMPEventMsgType.EM_DOOR_ACCESS:
                     sType = GetTypeText(MsgType, m_Type);
                     Res = "Door: " + GetExtraString(m_ExtraNumber1, m_ExtraText1) + "Access " + sType;
                     // For type "IC", extra text 2 replaces the user part. Without that text it
@@ -406,12 +406,12 @@ namespace DaldaVia
                     else if (GetUserString() != "")
                         Res += " to " + GetUserString();
                     break;
-                case TDMPEventMsgType.SCHEDULE:
+                case TDMPEventMsgType.EM_SCHEDULES:
                     sType = GetTypeText(MsgType, m_Type);
                     Res = sType + " Schedule " + GetAreaString(false) + GetUserString() +
                           "Open: " + m_ExtraText1 + " Close: " + m_ExtraText2;
                     break;
-                case TDMPEventMsgType.ARMING_STATUS:
+                case TDMPEventMsgType.EM_ARMING_STATUS:
                     sType = GetTypeText(MsgType, m_Type);
                     Res = GetAreaString(false) + sType + " by " + GetUserString();
                     // A second user, for example in two-person arming, is carried in extra 1.
@@ -422,26 +422,26 @@ namespace DaldaVia
                     if (m_ExtraText2 == "AC")
                         Res += " (All areas armed)";
                     break;
-                case TDMPEventMsgType.USER_CODE:
+                case TDMPEventMsgType.EM_USER_CODES:
                     sType = GetTypeText(MsgType, m_Type);
                     Res = "User: " + GetExtraString(m_ExtraNumber1, m_ExtraText1) + sType + " by " + GetUserString();
                     break;
-                case TDMPEventMsgType.HOLIDAY:
+                case TDMPEventMsgType.EM_HOLIDAYS:
                     // The holiday number comes from extra 1 but its text from extra 2.
                     Res = "Holiday " + GetExtraString(m_ExtraNumber1, m_ExtraText2) + "changed by " + GetUserString();
                     break;
-                case TDMPEventMsgType.EQUIPMENT:
+                case TDMPEventMsgType.EM_EQUIPMENT:
                     sType = GetTypeText(MsgType, m_Type);
                     // GetZoneString ends with a space, so the customer text follows it directly.
                     Res = "Equipment: " + m_ExtraText1 + " " + sType + GetZoneString();
                     if (m_ExtraText2 != "")
                         Res += "Customer caused: " + m_ExtraText2;
                     break;
-                case TDMPEventMsgType.SERVICE_USER:
+                case TDMPEventMsgType.EM_SERVICE_MAN:
                     sType = GetTypeText(MsgType, m_Type);
                     Res = "Service person: " + m_ExtraText1 + sType;
                     break;
-                case TDMPEventMsgType.SYSTEM_MESSAGE:
+                case TDMPEventMsgType.EM_SYSTEM_MESSAGE:
                     sType = GetTypeText(MsgType, m_Type);
                     Res = "";
 
@@ -483,22 +483,22 @@ namespace DaldaVia
                                 // shows " ??? ".
                                 switch ((CommTypes)m_ExtraText1[0])
                                 {
-                                    case CommTypes.NONE:
+                                    case CommTypes.COMM_TYPE_CHAR_NONE:
                                         Res += " None ";
                                         break;
-                                    case CommTypes.DIRECT_DIAL:
+                                    case CommTypes.COMM_TYPE_CHAR_DD:
                                         Res += " DD ";
                                         break;
-                                    case CommTypes.CONTACT_ID:
+                                    case CommTypes.COMM_TYPE_CHAR_CID:
                                         Res += " CID ";
                                         break;
-                                    case CommTypes.TCPIP:
+                                    case CommTypes.COMM_TYPE_CHAR_NET:
                                         Res += " Net ";
                                         break;
-                                    case CommTypes.SERIAL_PORT:
+                                    case CommTypes.COMM_TYPE_CHAR_RS232:
                                         Res += " 232 ";
                                         break;
-                                    case CommTypes.CELLULAR:
+                                    case CommTypes.COMM_TYPE_CHAR_GPRS:
                                         Res += " Cell ";
                                         break;
                                     default:
@@ -584,7 +584,7 @@ namespace DaldaVia
                             break;
                     }
                     break;
-                case TDMPEventMsgType.FIRE_LOCKDOWN:
+                case TDMPEventMsgType.EM_LOCKDOWN:
                     // Only the exact strings "ON" and "OFF" name the source. Anything else gives
                     // the generic line.
                     if (m_ExtraText1 == "ON")
