@@ -18,5 +18,16 @@ namespace VelviRel
                 return cp;
             }
         }
+
+        /// <summary>
+        /// Mono's Windows Forms ignores ES_NUMBER, so typed keys are filtered here too: a key that
+        /// is neither a digit nor a control key such as Backspace is dropped.
+        /// </summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && !char.IsControl(e.KeyChar))
+                e.Handled = true;
+            base.OnKeyPress(e);
+        }
     }
 }
