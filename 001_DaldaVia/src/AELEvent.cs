@@ -432,8 +432,9 @@ namespace DaldaVia
                     break;
                 case TDMPEventMsgType.EM_EQUIPMENT:
                     sType = GetTypeText(MsgType, m_Type);
-                    // GetZoneString ends with a space, so the customer text follows it directly.
-                    Res = "Equipment: " + m_ExtraText1 + " " + sType + GetZoneString();
+                    // The type text is followed by a space and GetZoneString ends with one, so the
+                    // customer text follows directly, with or without a zone.
+                    Res = "Equipment: " + m_ExtraText1 + " " + sType + " " + GetZoneString();
                     if (m_ExtraText2 != "")
                         Res += "Customer caused: " + m_ExtraText2;
                     break;
