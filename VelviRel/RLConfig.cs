@@ -9,8 +9,8 @@ namespace VelviRel
     /// </summary>
     public class RLConfig
     {
-        private RegistryKey LinkPath;
-        private RegistryKey AELPath;
+        private RegistryKey LinkKey;
+        private RegistryKey AELKey;
 
         private const string AELRowCount = "AELRowCount";
         private const string AELAutoUpdate = "AELAutoUpdate";
@@ -20,28 +20,27 @@ namespace VelviRel
         /// </summary>
         public RLConfig()
         {
-            RegistryKey RK = Registry.LocalMachine;
-            LinkPath = RK.CreateSubKey("SOFTWARE\\TorneRen\\Link");
-            AELPath = RK.CreateSubKey("SOFTWARE\\TorneRen\\Link\\AEL");
+            LinkKey = Registry.LocalMachine.CreateSubKey("SOFTWARE\\TorneRen\\Link");
+            AELKey = Registry.LocalMachine.CreateSubKey("SOFTWARE\\TorneRen\\Link\\AEL");
         }
 
-        private Object GetValue(string KeyName,RegistryKey Path)
+        private Object GetValue(string ValueName, RegistryKey Key)
         {
-            return Path.GetValue(KeyName);
+            return Key.GetValue(ValueName);
         }
         /// <summary>
         /// Values of type int or bool are written as DWORD; everything else is written as a string.
         /// </summary>
-        private void SetValue(string KeyName, Object Sender, RegistryKey Path)
+        private void SetValue(string ValueName, Object Value, RegistryKey Key)
         {
             RegistryValueKind DataType = RegistryValueKind.String;
-            if ((Sender is bool || Sender is int))
+            if (Value is bool || Value is int)
                 DataType = RegistryValueKind.DWord;
-            Path.SetValue(KeyName, Sender, DataType);
+            Key.SetValue(ValueName, Value, DataType);
         }
         public void SetAELRowCount(int count)
         {
-            SetValue(AELRowCount, count, AELPath);
+            SetValue(AELRowCount, count, AELKey);
         }
         
         /// <summary>
@@ -53,7 +52,7 @@ namespace VelviRel
             int ret = 0;
             try
             {
-                ret = (int)GetValue(AELRowCount, AELPath);   
+                ret = (int)GetValue(AELRowCount, AELKey);
             }
             catch (Exception)
             {
@@ -63,7 +62,7 @@ namespace VelviRel
         }
         public void SetAELAutoUpdate(bool update)
         {
-            SetValue(AELAutoUpdate, update, AELPath);
+            SetValue(AELAutoUpdate, update, AELKey);
         }
 
         /// <summary>
@@ -76,15 +75,14 @@ namespace VelviRel
             bool ret = true;
             try
             {
-                int val = (int)GetValue(AELAutoUpdate, AELPath);
-                ret = (val == 1 ? true : false);
+                ret = (int)GetValue(AELAutoUpdate, AELKey) == 1;
             }
             catch (Exception)
             {
                 MessageBox.Show("Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 ret = true;
             }
-            return ret; ;
+            return ret;
         }
     }
 }
