@@ -24,7 +24,7 @@ namespace VelviRel
         /// Inserting or reordering entries shifts every later number; append new entries only at
         /// the end.
         /// </summary>
-        private string[] m_SMessageStructureList = new string[]
+        private string[] m_SMessageList = new string[]
 	    {
 		"A.C. Power Restored",
 		"Standby Battery Restored",
@@ -154,8 +154,8 @@ namespace VelviRel
         /// </summary>
         public string GetSMessage(int number)
         {
-            if( number >= 0 && number < m_SMessageStructureList.Length)
-                return m_SMessageStructureList[number];
+            if( number >= 0 && number < m_SMessageList.Length)
+                return m_SMessageList[number];
             return "";
         }
 
